@@ -1,0 +1,8 @@
+using System.Windows;
+
+namespace ComboboxStyle2
+{
+    public partial class App : Application
+    {
+    }
+}
