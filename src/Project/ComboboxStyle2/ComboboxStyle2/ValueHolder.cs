@@ -1,6 +1,6 @@
 namespace ComboboxStyle2
 {
-    public  class ValueHolder
+    public class ValueHolder
     {
         string _myProperty;
 
